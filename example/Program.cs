@@ -1,0 +1,62 @@
+// The host's part: get the Java location client and the Java objects it takes, wrap them as the runtime
+// would, then run each job once and print what came back.
+using System;
+using Android.App;
+using Android.Gms.Extensions;
+using Android.Gms.Location;
+using Android.Gms.Tasks;
+using Android.Locations;
+using Android.Runtime;
+using Java.Util.Concurrent;
+
+var client = Wrap<FusedLocationProviderClient> ("com/google/android/gms/location/FusedLocationProviderClient");
+var request = Wrap<LocationRequest> ("com/google/android/gms/location/LocationRequest");
+var pendingIntent = Wrap<PendingIntent> ("android/app/PendingIntent");
+var executor = Wrap<IExecutor> ("java/util/concurrent/Executor");
+
+// J7 mock mode and mock locations, with J1 the last location after each.
+try {
+	await client.SetMockLocationAsync (new Location ("gps"));
+} catch (Java.Lang.Throwable e) {
+	Console.WriteLine ($"mock location with mock mode off: {e.Message}");
+}
+await client.SetMockModeAsync (true);
+await client.SetMockLocationAsync (new Location ("gps") { Latitude = 52.52, Longitude = 13.405 });
+Console.WriteLine ($"last location: {Show (await client.GetLastLocationAsync ())}");
+await client.SetMockLocationAsync (new Location ("network") { Latitude = 48.8566, Longitude = 2.3522 });
+Console.WriteLine ($"last location by request: {Show (await client.GetLastLocation (Wrap<LastLocationRequest> ("com/google/android/gms/location/LastLocationRequest")).AsAsync<Location> ())}");
+
+// J2 current location.
+var cancellation = new CancellationTokenSource ();
+Console.WriteLine ($"current location by priority 100: {Show (await client.GetCurrentLocation (100, cancellation.Token).AsAsync<Location> ())}");
+var currentRequest = Wrap<CurrentLocationRequest> ("com/google/android/gms/location/CurrentLocationRequest");
+Console.WriteLine ($"current location by request: {Show (await client.GetCurrentLocation (currentRequest, null).AsAsync<Location> ())}");
+
+// J3 availability.
+Console.WriteLine ($"availability: {await client.GetLocationAvailabilityAsync ()}");
+
+// J4 and J5 location updates.
+var callback = new LocationCallback ();
+var executorCallback = new LocationCallback ();
+await client.RequestLocationUpdatesAsync (request, callback);
+await client.RequestLocationUpdates (request, executor, executorCallback).AsAsync ();
+await client.RequestLocationUpdatesAsync (request, pendingIntent);
+Console.WriteLine ($"after three requests: {client}");
+await client.RemoveLocationUpdatesAsync (callback);
+await client.RemoveLocationUpdatesAsync (executorCallback);
+await client.RemoveLocationUpdatesAsync (pendingIntent);
+Console.WriteLine ($"after removing them: {client}");
+
+// J6 flush.
+await client.FlushLocationsAsync ();
+Console.WriteLine ("flushed");
+
+static T Wrap<T> (string jniClassName) where T : class, IJavaObject
+{
+	return Java.Lang.Object.GetObject<T> (JNIEnv.AllocObject (jniClassName), JniHandleOwnership.TransferLocalRef)!;
+}
+
+static string Show (Location? location)
+{
+	return location is null ? "none" : $"{location.Provider} {location.Latitude}, {location.Longitude}";
+}
