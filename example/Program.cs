@@ -51,6 +51,14 @@ Console.WriteLine ($"after removing them: {client}");
 await client.FlushLocationsAsync ();
 Console.WriteLine ("flushed");
 
+// J8 Java calls reach a managed override through the Register connectors and the n_ handlers.
+var overriding = new OverridingClient (JNIEnv.AllocObject ("com/google/android/gms/location/FusedLocationProviderClient"));
+JNIEnv.CallObjectMethod (overriding.Handle, "flushLocations", "()Lcom/google/android/gms/tasks/Task;");
+JNIEnv.CallObjectMethod (overriding.Handle, "requestLocationUpdates", "(Lcom/google/android/gms/location/LocationRequest;Ljava/util/concurrent/Executor;Lcom/google/android/gms/location/LocationCallback;)Lcom/google/android/gms/tasks/Task;", request, executor, callback);
+Console.WriteLine ($"same request, executor and callback: {overriding.Received == (request, executor, callback)}");
+JNIEnv.CallObjectMethod (overriding.Handle, "setMockMode", "(Z)Lcom/google/android/gms/tasks/Task;", true);
+Console.WriteLine ($"after a Java call of setMockMode, not overridden: {overriding}");
+
 static T Wrap<T> (string jniClassName) where T : class, IJavaObject
 {
 	return Java.Lang.Object.GetObject<T> (JNIEnv.AllocObject (jniClassName), JniHandleOwnership.TransferLocalRef)!;
@@ -59,4 +67,26 @@ static T Wrap<T> (string jniClassName) where T : class, IJavaObject
 static string Show (Location? location)
 {
 	return location is null ? "none" : $"{location.Provider} {location.Latitude}, {location.Longitude}";
+}
+
+sealed class OverridingClient : FusedLocationProviderClient {
+	public OverridingClient (nint handle) : base (handle, JniHandleOwnership.TransferLocalRef)
+	{
+	}
+
+	public (LocationRequest?, IExecutor?, LocationCallbackBase?) Received { get; private set; }
+
+	public override Android.Gms.Tasks.Task FlushLocations ()
+	{
+		Console.WriteLine ("override of FlushLocations reached");
+		return base.FlushLocations ();
+	}
+
+	public override Android.Gms.Tasks.Task RequestLocationUpdates (LocationRequest? request, IExecutor? executor, LocationCallbackBase? callback)
+	{
+		Received = (request, executor, callback);
+		Android.Gms.Tasks.Task task = base.RequestLocationUpdates (request, executor, callback);
+		Console.WriteLine ($"override of RequestLocationUpdates reached; after its base call: {this}");
+		return task;
+	}
 }
