@@ -74,7 +74,7 @@ namespace Java.Util.Concurrent {
 	public interface IExecutor : IJavaObject {
 	}
 
-	[Register ("java/util/concurrent/Executor", DoNotGenerateAcw=true)]
+	// Wraps a Java object of java.util.concurrent.Executor that has no managed peer yet.
 	class IExecutorInvoker : global::Java.Lang.Object, IExecutor {
 		public IExecutorInvoker (nint handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
