@@ -14,7 +14,7 @@ var request = Wrap<LocationRequest> ("com/google/android/gms/location/LocationRe
 var pendingIntent = Wrap<PendingIntent> ("android/app/PendingIntent");
 var executor = Wrap<IExecutor> ("java/util/concurrent/Executor");
 
-// J7 mock mode and mock locations, with J1 the last location after each.
+// Mock mode and mock locations, with the last location after each.
 try {
 	await client.SetMockLocationAsync (new Location ("gps"));
 } catch (Java.Lang.Throwable e) {
@@ -26,16 +26,16 @@ Console.WriteLine ($"last location: {Show (await client.GetLastLocationAsync ())
 await client.SetMockLocationAsync (new Location ("network") { Latitude = 48.8566, Longitude = 2.3522 });
 Console.WriteLine ($"last location by request: {Show (await client.GetLastLocation (Wrap<LastLocationRequest> ("com/google/android/gms/location/LastLocationRequest")).AsAsync<Location> ())}");
 
-// J2 current location.
+// Current location.
 var cancellation = new CancellationTokenSource ();
 Console.WriteLine ($"current location by priority 100: {Show (await client.GetCurrentLocation (100, cancellation.Token).AsAsync<Location> ())}");
 var currentRequest = Wrap<CurrentLocationRequest> ("com/google/android/gms/location/CurrentLocationRequest");
 Console.WriteLine ($"current location by request: {Show (await client.GetCurrentLocation (currentRequest, null).AsAsync<Location> ())}");
 
-// J3 availability.
+// Availability.
 Console.WriteLine ($"availability: {await client.GetLocationAvailabilityAsync ()}");
 
-// J4 and J5 location updates.
+// Location updates.
 var callback = new LocationCallback ();
 var executorCallback = new LocationCallback ();
 await client.RequestLocationUpdatesAsync (request, callback);
@@ -47,11 +47,11 @@ await client.RemoveLocationUpdatesAsync (executorCallback);
 await client.RemoveLocationUpdatesAsync (pendingIntent);
 Console.WriteLine ($"after removing them: {client}");
 
-// J6 flush.
+// Flush.
 await client.FlushLocationsAsync ();
 Console.WriteLine ("flushed");
 
-// J8 Java calls reach a managed override through the Register connectors and the n_ handlers.
+// Java calls reach a managed override through the Register connectors and the n_ handlers.
 var overriding = new OverridingClient (JNIEnv.AllocObject ("com/google/android/gms/location/FusedLocationProviderClient"));
 JNIEnv.CallObjectMethod (overriding.Handle, "flushLocations", "()Lcom/google/android/gms/tasks/Task;");
 JNIEnv.CallObjectMethod (overriding.Handle, "requestLocationUpdates", "(Lcom/google/android/gms/location/LocationRequest;Ljava/util/concurrent/Executor;Lcom/google/android/gms/location/LocationCallback;)Lcom/google/android/gms/tasks/Task;", request, executor, callback);
